@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DealExtremeManager.Helpers;
 
@@ -81,6 +83,7 @@ namespace DealExtremeManager
                         if (!confirmed)
                             return;
 
+                        resp.Quantity = NumericUpDownQuantity.Text;
                         BuildResponse(ref resp);
 
                         // RefreshTotals reads the new row, so it must run after the row is added.
@@ -180,15 +183,11 @@ namespace DealExtremeManager
 
         private void BuildResponse(ref Response response)
         {
-            // The quantity always comes from the spinner, not from the row. Recalculate therefore
-            // prices every row at the spinner's current quantity, and it leaves column 2 as it
-            // was.
-            response.Quantity = NumericUpDownQuantity.Text;
-
+            // The quantity comes with the response: from the spinner for a row being added, from
+            // the row's Quantity cell when Recalculate prices it again.
             var rate = Decimal.Parse(NumericUpDownQuote.Text);
-            // The price text has '.' swapped for ',' before it is parsed with the current culture.
-            // For example, "12.50" becomes "12,50" here.
-            var price = Decimal.Parse(response.Price.Replace(".", ","));
+            // The price keeps the page's form ("12.50"), whatever the current culture.
+            var price = Decimal.Parse(response.Price, CultureInfo.InvariantCulture);
 
             // Example: price 12.50 and quantity 2 give a Total of 25.00. With a rate of 3.20,
             // RealPrice is 3.20 × 12.50 × 2 = 80.0000, because decimal multiplication adds the
@@ -241,13 +240,15 @@ namespace DealExtremeManager
             }
             else
             {
-                foreach(ListViewItem item in ListViewProducts.Items)
+                foreach(ListViewItem item in ListViewProducts.Items.Cast<ListViewItem>().ToList())
                 {
                     if(item.Selected)
                     {
                         ListViewProducts.Items.Remove(item);
                     }
                 }
+
+                RefreshTotals();
             }
         }
 
@@ -279,10 +280,11 @@ namespace DealExtremeManager
             // index used in this class.
             for (int i = 0; i < ListViewProducts.Items.Count; i++)
             {
-                // Only Price is carried over, so BuildResponse fills in quantity, total and real
-                // price from the current controls.
+                // Price and quantity are carried over, so BuildResponse fills in total and real
+                // price from the row's own quantity and the current rate.
                 var resp = new Response
                 {
+                    Quantity = ListViewProducts.Items[i].SubItems[2].Text,
                     Price = ListViewProducts.Items[i].SubItems[3].Text,
                 };
 

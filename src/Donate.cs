@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace DealExtremeManager
+{
+    public partial class Donate : Form
+    {
+        public Donate()
+        {
+            InitializeComponent();
+        }
+    }
+}
