@@ -15,7 +15,7 @@ namespace Store
         static void Main(string[] args)
         {
             var catalogue = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "catalogue.txt"))
-                .Where(line => line.Length > 0)
+                .Where(line => line.Length > 0 && !line.StartsWith("#"))
                 .Select(line => line.Split('\t'))
                 .ToDictionary(fields => fields[0]);
 
