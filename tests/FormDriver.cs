@@ -40,6 +40,8 @@ namespace DealExtremeManager.Tests
 
         public ListView List => Find<ListView>("ListViewProducts");
 
+        public string TotalShown => Form.Controls.OfType<ToolStrip>().Single().Items[0].Text;
+
         public void Call(string handler, object argument = null)
         {
             typeof(Interface).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)

@@ -46,7 +46,7 @@ namespace DealExtremeManager.Tests
 
                 var row = Cells(driver.List.Items.Cast<ListViewItem>().Single());
                 Assert.Equal(new[] { "42", "Cable & Plug, 2m", "2", "12.50", 25.00m.ToString(), 80.0000m.ToString(), DateTime.Now.ToShortDateString() }, row);
-                Assert.Equal("$" + 25.00m, driver.Form.Controls.OfType<ToolStrip>().Single().Items[0].Text);
+                Assert.Equal("$" + 25.00m, driver.TotalShown);
 
                 driver.Answers.Enqueue(DialogResult.No);
                 driver.Find<Button>("ButtonAddToList").PerformClick();
@@ -120,7 +120,7 @@ namespace DealExtremeManager.Tests
                 driver.Execute(0);
 
                 Assert.Equal("3", driver.List.Items.Cast<ListViewItem>().Single().Text);
-                Assert.Equal("$" + 2.50m, driver.Form.Controls.OfType<ToolStrip>().Single().Items[0].Text);
+                Assert.Equal("$" + 2.50m, driver.TotalShown);
             }
         }
 
