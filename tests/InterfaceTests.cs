@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -36,6 +37,9 @@ namespace DealExtremeManager.Tests
             {
                 { "/details.dx/sku.42", "<html><head><title>Cable</title></head><body>" + PageScanTests.ProductBody + "</body></html>" }
             };
+            // A culture with ',' for thousands, where "12.50" must not be read as 1250.
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             using (var server = new PageServer(pages))
             using (var driver = new FormDriver())
             {
@@ -54,6 +58,7 @@ namespace DealExtremeManager.Tests
                 Assert.Single(driver.List.Items);
                 Assert.Equal(new[] { "Product added successfully", "That product is already at your list, continue?" }, driver.Messages);
             }
+            Thread.CurrentThread.CurrentCulture = culture;
         }
 
         [Fact]
