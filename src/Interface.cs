@@ -350,14 +350,14 @@ namespace DealExtremeManager
             ComboActions.ValueMember = "Value";
             ComboActions.DisplayMember = "Name";
  
-            var l = new List<ComboBoxItem>
+            var actions = new List<ComboBoxItem>
             {
                 new ComboBoxItem("Remove selected", "0"),
                 new ComboBoxItem("Compare selected", "1"),
                 new ComboBoxItem("Set new quantity", "2")
             };
  
-            ComboActions.DataSource = l;
+            ComboActions.DataSource = actions;
             ComboActions.SelectedIndex = 0;
         }
 
